@@ -13,7 +13,11 @@ namespace ZendeTec
         {
             // Replace with your actual license key.
             LicenseManager.Unlock("YOUR-LICENSE-KEY");
+            Convert(args);
+        }
 
+        internal static void Convert(string[] args)
+        {
             DesignDocument doc = new DesignDocument();
             // The first argument is the input drawing path; with fewer than two arguments,
             // indexing args throws before anything is written.
