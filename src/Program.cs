@@ -26,7 +26,6 @@ namespace ZendeTec
             // Must follow DoWork, which loads the entities that AddTo copies into doc.
             reader.AddTo(doc, null);
 
-            WriteAutodeskParams parameters = new WriteAutodeskParams(doc);
             string fileName = args[1];
             // Writes the drawing in the 2007 format.
             var writer = new WriteAutodesk(doc, fileName, autodeskVersionType.Acad2007, true);

@@ -24,8 +24,6 @@ namespace devDept.Eyeshot.Translators
         public void AddTo(DesignDocument doc, object layer) => doc.Entities += entities;
     }
 
-    public record WriteAutodeskParams(DesignDocument Document);
-
     public record WriteAutodesk(DesignDocument Document, string FileName, autodeskVersionType Version, bool Option)
     {
         public void DoWork() => File.WriteAllText(FileName, "AC" + (int)Version + Document.Entities);
